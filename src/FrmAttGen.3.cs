@@ -512,9 +512,8 @@ namespace AttGen
             LimparValores();
 
             int nQuant = (int)NumQuantDadosListarEmDobroIgnorarMenor.Value;
-            // This value is read from the same control as nQuant and is passed as the second
-            // argument, which the item method uses as the die size.
-            int nQuantDado = (int)NumQuantDadosListarEmDobroIgnorarMenor.Value;
+            // The die size, passed as the second argument, which the item method uses as nTam.
+            int nQuantDado = (int)NumTamanhoDadoListarEmDobroIgnorarMenor.Value;
 
             // Adiciona as colunas
             AdicionarColunasLV(LvValoresListarEmDobroIgnorarMenor, nQuant, "Valor Ignorado",
