@@ -58,7 +58,7 @@ namespace AttGen {
             NumCompra5.NumericUpDown.Enter += new EventHandler(NumCompra_Enter);
             NumCompra6.NumericUpDown.Enter += new EventHandler(NumCompra_Enter);
             NumCompra7.NumericUpDown.Enter += new EventHandler(NumCompra_Enter);
-            NumCompra1.NumericUpDown.Enter += new EventHandler(NumCompra_Enter);
+            NumCompra8.NumericUpDown.Enter += new EventHandler(NumCompra_Enter);
 
             //eventos dos atributos
             NumCompra1.NumericUpDown.MouseDown += NumDragDrop_MouseDown;
@@ -94,14 +94,14 @@ namespace AttGen {
             TxtAtt8.Text = Registro.Ler("Nomes", "TxtAtt8", cPadrao8);
 
             //Recupera o que está salvo no registro
-            TxtValor1.Text = Registro.Ler("Nomes", "TxtValor1", 0).ToString();
-            TxtValor2.Text = Registro.Ler("Nomes", "TxtValor2", 0).ToString();
-            TxtValor3.Text = Registro.Ler("Nomes", "TxtValor3", 0).ToString();
-            TxtValor4.Text = Registro.Ler("Nomes", "TxtValor4", 0).ToString();
-            TxtValor5.Text = Registro.Ler("Nomes", "TxtValor5", 0).ToString();
-            TxtValor6.Text = Registro.Ler("Nomes", "TxtValor6", 0).ToString();
-            TxtValor7.Text = Registro.Ler("Nomes", "TxtValor7", 0).ToString();
-            TxtValor8.Text = Registro.Ler("Nomes", "TxtValor8", 0).ToString();
+            TxtValor1.Text = Registro.Ler("Valores", "TxtValor1", "0");
+            TxtValor2.Text = Registro.Ler("Valores", "TxtValor2", "0");
+            TxtValor3.Text = Registro.Ler("Valores", "TxtValor3", "0");
+            TxtValor4.Text = Registro.Ler("Valores", "TxtValor4", "0");
+            TxtValor5.Text = Registro.Ler("Valores", "TxtValor5", "0");
+            TxtValor6.Text = Registro.Ler("Valores", "TxtValor6", "0");
+            TxtValor7.Text = Registro.Ler("Valores", "TxtValor7", "0");
+            TxtValor8.Text = Registro.Ler("Valores", "TxtValor8", "0");
 
             //inicializa o estado dos controles
             InicializarControles();
