@@ -11,9 +11,8 @@ namespace AttGen.Tests
 		{
 			using (var f = new Formulario())
 			{
-				var navegador = f.Campo<KryptonNavigator>("KrNavigator");
-				Assert.Equal(10, navegador.Pages.Count);
-				Assert.Same(f.Campo<KryptonPage>("PageAleatorio"), navegador.SelectedPage);
+				Assert.Equal(10, f.Navegador.Pages.Count);
+				Assert.Same(f.Campo<KryptonPage>("PageAleatorio"), f.Navegador.SelectedPage);
 				int dados = (int)f.Campo<KryptonNumericUpDown>("NumQuantDadosAleatorio").Value;
 				int faces = (int)f.Campo<KryptonNumericUpDown>("NumTamDadoAleatorio").Value;
 				for (int i = 1; i <= 7; i++)
