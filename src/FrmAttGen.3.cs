@@ -752,6 +752,9 @@ namespace AttGen
             if (lZerarValor)
             {
                 ((NumericUpDown)sender).Value = nValorCompraAnterior;
+                // The change back runs this handler again, which shows the points left for the
+                // restored value.
+                return;
             }
             else
             {
