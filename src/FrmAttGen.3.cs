@@ -744,7 +744,7 @@ namespace AttGen
             int nSoma = 8 * nSomaPCC + nPontosDaCompra;
 
             // Se os números sorteados excederem o total de soma
-            if (nValorTotal + 1 > nSoma)
+            if (nValorTotal > nSoma)
                 lZerarValor = true;
 			
             // Se precisar zerar o valor, comparar com o valor anterior

@@ -70,6 +70,9 @@ namespace AttGen.Tests
 				Comprar(f, "NumCompra3", 30);
 				Assert.Equal(8, f.Campo<KryptonNumericUpDown>("NumCompra3").Value);
 				Assert.Equal("Pontos: 16", pontos.Text);
+				Comprar(f, "NumCompra3", 24);
+				Assert.Equal(24, f.Campo<KryptonNumericUpDown>("NumCompra3").Value);
+				Assert.Equal("Pontos: 0", pontos.Text);
 
 				f.Digitar("TxtAtt8", "Vontade");
 				Comprar(f, "NumCompra1", 12);
