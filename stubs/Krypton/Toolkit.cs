@@ -98,7 +98,7 @@ namespace ComponentFactory.Krypton.Toolkit
 	{
 		public KryptonNumericUpDown()
 		{
-			NumericUpDown = new NumericUpDown();
+			NumericUpDown = new CaixaNumerica();
 			NumericUpDown.Dock = DockStyle.Fill;
 			StateCommon = new PaletteState(NumericUpDown);
 			Controls.Add(NumericUpDown);
@@ -129,6 +129,25 @@ namespace ComponentFactory.Krypton.Toolkit
 		{
 			add { NumericUpDown.ValueChanged += value; }
 			remove { NumericUpDown.ValueChanged -= value; }
+		}
+
+		/// <summary>
+		/// Takes the focus when an arrow is pressed, before the value changes, as the box does on
+		/// Windows; Mono's arrows leave the focus where it was, so Enter never ran.
+		/// </summary>
+		private class CaixaNumerica : NumericUpDown
+		{
+			public override void UpButton()
+			{
+				Focus();
+				base.UpButton();
+			}
+
+			public override void DownButton()
+			{
+				Focus();
+				base.DownButton();
+			}
 		}
 	}
 
