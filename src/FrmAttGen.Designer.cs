@@ -137,14 +137,14 @@ namespace AttGen
 		private KryptonLabel kryptonLabel16;
 		private KryptonNumericUpDown NumTamanhoDadoComecaOito;
 		private KryptonNumericUpDown NumQuantDadosComecaOito;
-		private ListView LvValorerComecaOito;
+		private ListView LvValoresComecaOito;
 		private KryptonPage PageComecaComOitoMaisAleatorio;
 		private KryptonButton BtnGerarComecaOitoAleatorio;
 		private KryptonLabel kryptonLabel17;
 		private KryptonLabel kryptonLabel18;
 		private KryptonNumericUpDown NumTamanhoDadoComecaOitoAleatorio;
 		private KryptonNumericUpDown NumQuantDadosComecaOitoAleatorio;
-		private ListView LvValorerComecaOitoAleatorio;
+		private ListView LvValoresComecaOitoAleatorio;
 		private ButtonSpecAny BtnForum;
 		private ButtonSpecAny BtnHome;
 		private ButtonSpecAny BtnCBS;
@@ -297,14 +297,14 @@ namespace AttGen
 			this.kryptonLabel16 = new KryptonLabel();
 			this.NumTamanhoDadoComecaOito = new KryptonNumericUpDown();
 			this.BtnGerarComecaOito = new KryptonButton();
-			this.LvValorerComecaOito = new ListView();
+			this.LvValoresComecaOito = new ListView();
 			this.PageComecaComOitoMaisAleatorio = new KryptonPage();
 			this.kryptonLabel17 = new KryptonLabel();
 			this.NumQuantDadosComecaOitoAleatorio = new KryptonNumericUpDown();
 			this.kryptonLabel18 = new KryptonLabel();
 			this.NumTamanhoDadoComecaOitoAleatorio = new KryptonNumericUpDown();
 			this.BtnGerarComecaOitoAleatorio = new KryptonButton();
-			this.LvValorerComecaOitoAleatorio = new ListView();
+			this.LvValoresComecaOitoAleatorio = new ListView();
 			this.kryptonHeaderGroup2 = new KryptonHeaderGroup();
 			this.kryptonSplitContainer1 = new KryptonSplitContainer();
 			this.RtfResultado = new KryptonRichTextBox();
@@ -1243,7 +1243,7 @@ namespace AttGen
 			this.PageComecaOito.Controls.Add(this.kryptonLabel16);
 			this.PageComecaOito.Controls.Add(this.NumTamanhoDadoComecaOito);
 			this.PageComecaOito.Controls.Add(this.BtnGerarComecaOito);
-			this.PageComecaOito.Controls.Add(this.LvValorerComecaOito);
+			this.PageComecaOito.Controls.Add(this.LvValoresComecaOito);
 			this.PageComecaOito.Name = "PageComecaOito";
 			this.PageComecaOito.Text = "Começa com 8";
 			// 
@@ -1287,14 +1287,14 @@ namespace AttGen
 			this.BtnGerarComecaOito.Text = "Gerar";
 			this.BtnGerarComecaOito.Click += new System.EventHandler(this.BtnGerarComecaOito_Click);
 			// 
-			// LvValorerComecaOito
+			// LvValoresComecaOito
 			// 
-			this.LvValorerComecaOito.FullRowSelect = true;
-			this.LvValorerComecaOito.Location = new Point(6, 44);
-			this.LvValorerComecaOito.Name = "LvValorerComecaOito";
-			this.LvValorerComecaOito.Size = new Size(540, 360);
-			this.LvValorerComecaOito.View = View.Details;
-			this.LvValorerComecaOito.MouseDown += new MouseEventHandler(this.LvDragDrop_MouseDown);
+			this.LvValoresComecaOito.FullRowSelect = true;
+			this.LvValoresComecaOito.Location = new Point(6, 44);
+			this.LvValoresComecaOito.Name = "LvValoresComecaOito";
+			this.LvValoresComecaOito.Size = new Size(540, 360);
+			this.LvValoresComecaOito.View = View.Details;
+			this.LvValoresComecaOito.MouseDown += new MouseEventHandler(this.LvDragDrop_MouseDown);
 			// 
 			// PageComecaComOitoMaisAleatorio
 			// 
@@ -1303,7 +1303,7 @@ namespace AttGen
 			this.PageComecaComOitoMaisAleatorio.Controls.Add(this.kryptonLabel18);
 			this.PageComecaComOitoMaisAleatorio.Controls.Add(this.NumTamanhoDadoComecaOitoAleatorio);
 			this.PageComecaComOitoMaisAleatorio.Controls.Add(this.BtnGerarComecaOitoAleatorio);
-			this.PageComecaComOitoMaisAleatorio.Controls.Add(this.LvValorerComecaOitoAleatorio);
+			this.PageComecaComOitoMaisAleatorio.Controls.Add(this.LvValoresComecaOitoAleatorio);
 			this.PageComecaComOitoMaisAleatorio.Name = "PageComecaComOitoMaisAleatorio";
 			this.PageComecaComOitoMaisAleatorio.Text = "Começa com 8 + Aleatório";
 			// 
@@ -1347,14 +1347,14 @@ namespace AttGen
 			this.BtnGerarComecaOitoAleatorio.Text = "Gerar";
 			this.BtnGerarComecaOitoAleatorio.Click += new System.EventHandler(this.BtnGerarComecaOitoAleatorio_Click);
 			// 
-			// LvValorerComecaOitoAleatorio
+			// LvValoresComecaOitoAleatorio
 			// 
-			this.LvValorerComecaOitoAleatorio.FullRowSelect = true;
-			this.LvValorerComecaOitoAleatorio.Location = new Point(6, 44);
-			this.LvValorerComecaOitoAleatorio.Name = "LvValorerComecaOitoAleatorio";
-			this.LvValorerComecaOitoAleatorio.Size = new Size(540, 360);
-			this.LvValorerComecaOitoAleatorio.View = View.Details;
-			this.LvValorerComecaOitoAleatorio.MouseDown += new MouseEventHandler(this.LvDragDrop_MouseDown);
+			this.LvValoresComecaOitoAleatorio.FullRowSelect = true;
+			this.LvValoresComecaOitoAleatorio.Location = new Point(6, 44);
+			this.LvValoresComecaOitoAleatorio.Name = "LvValoresComecaOitoAleatorio";
+			this.LvValoresComecaOitoAleatorio.Size = new Size(540, 360);
+			this.LvValoresComecaOitoAleatorio.View = View.Details;
+			this.LvValoresComecaOitoAleatorio.MouseDown += new MouseEventHandler(this.LvDragDrop_MouseDown);
 			// 
 			// kryptonHeaderGroup2
 			// 

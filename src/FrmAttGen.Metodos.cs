@@ -816,9 +816,9 @@ namespace AttGen
         #region Começa com 8
         private void BtnGerarComecaOito_Click(object sender, EventArgs e)
         {
-            LvValorerComecaOito.Clear();
-            LvValorerComecaOito.Items.Clear();
-            LvValorerComecaOito.Columns.Clear();
+            LvValoresComecaOito.Clear();
+            LvValoresComecaOito.Items.Clear();
+            LvValoresComecaOito.Columns.Clear();
 
             AdicionarLinhaResultado();
 
@@ -829,9 +829,9 @@ namespace AttGen
 
             // Adiciona as colunas
             if (nQuant == 1)
-                AdicionarColunasLV(LvValorerComecaOito, nQuant, "Cálculo", "Total");
+                AdicionarColunasLV(LvValoresComecaOito, nQuant, "Cálculo", "Total");
             else
-                AdicionarColunasLV(LvValorerComecaOito, nQuant, "Valor Utilizado", "Cálculo", "Total");
+                AdicionarColunasLV(LvValoresComecaOito, nQuant, "Valor Utilizado", "Cálculo", "Total");
 
             AdicionarItemComecaOito(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt1.Text))
                ? "" : "Atributo 1"); // Att1
@@ -917,7 +917,7 @@ namespace AttGen
                     }
                 }
 
-                LvValorerComecaOito.Items.Add(nitem);
+                LvValoresComecaOito.Items.Add(nitem);
 
                 return nNumeroTotal.ToString();
             }
@@ -926,9 +926,9 @@ namespace AttGen
         #region Começa com 8 Aleatorio
         private void BtnGerarComecaOitoAleatorio_Click(object sender, EventArgs e)
         {
-            LvValorerComecaOitoAleatorio.Clear();
-            LvValorerComecaOitoAleatorio.Items.Clear();
-            LvValorerComecaOitoAleatorio.Columns.Clear();
+            LvValoresComecaOitoAleatorio.Clear();
+            LvValoresComecaOitoAleatorio.Items.Clear();
+            LvValoresComecaOitoAleatorio.Columns.Clear();
 
             AdicionarLinhaResultado();
 
@@ -938,7 +938,7 @@ namespace AttGen
             int nTam = (int)NumTamanhoDadoComecaOitoAleatorio.Value;
 
             // Adiciona as colunas
-            AdicionarColunasLV(LvValorerComecaOitoAleatorio, nQuant, "Começa Com",
+            AdicionarColunasLV(LvValoresComecaOitoAleatorio, nQuant, "Começa Com",
                 "Valor Extra (" + nQuant.ToString() + "d" + nTam.ToString() + ")", "Cálculo Extra", "Total");
 
             AdicionarItemComecaOitoAleatorio(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt1.Text))
@@ -1043,7 +1043,7 @@ namespace AttGen
                     }
                 }
 
-                LvValorerComecaOitoAleatorio.Items.Add(nitem);
+                LvValoresComecaOitoAleatorio.Items.Add(nitem);
 
                 // The value returned is only the sum of the rolls, without the 8 or the extra
                 // roll.

@@ -653,7 +653,7 @@ namespace AttGen {
             }
         }
 
-        private int QuantidadeDeAtibutos() {
+        private int QuantidadeDeAtributos() {
             int nSomatoria = 0;
 
             nSomatoria += (string.IsNullOrEmpty(TxtAtt1.Text) == true) ? 0 : 1;

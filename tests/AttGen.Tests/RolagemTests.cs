@@ -191,7 +191,7 @@ namespace AttGen.Tests
 				f.Valor("NumQuantDadosComecaOito", 3);
 				f.Valor("NumTamanhoDadoComecaOito", 6);
 				f.Clicar("BtnGerarComecaOito");
-				var linhas = f.Linhas("LvValorerComecaOito");
+				var linhas = f.Linhas("LvValoresComecaOito");
 				Titulos(linhas, 7);
 				foreach (var linha in linhas)
 				{
@@ -214,7 +214,7 @@ namespace AttGen.Tests
 				f.Valor("NumQuantDadosComecaOitoAleatorio", 2);
 				f.Valor("NumTamanhoDadoComecaOitoAleatorio", 6);
 				f.Clicar("BtnGerarComecaOitoAleatorio");
-				var linhas = f.Linhas("LvValorerComecaOitoAleatorio");
+				var linhas = f.Linhas("LvValoresComecaOitoAleatorio");
 				Titulos(linhas, 7);
 				foreach (var linha in linhas)
 				{
