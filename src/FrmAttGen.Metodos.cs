@@ -110,7 +110,7 @@ namespace AttGen
 
             {
                 // Joga o titulo
-                var nitem = new ListViewItem(new[] { cTitulo });
+                var oItem = new ListViewItem(new[] { cTitulo });
                 // Joga os rolamentos
                 foreach (String cItem in cItemLvView)
                 {
@@ -119,11 +119,11 @@ namespace AttGen
                     // become subitems after the title column.
                     if (!(cItem.Equals(cTitulo)))
                     {
-                        nitem.SubItems.Add(cItem);
+                        oItem.SubItems.Add(cItem);
                     }
                 }
 
-                LvValoresIgnorarMenor.Items.Add(nitem);
+                LvValoresIgnorarMenor.Items.Add(oItem);
 
                 return nNumeroTotal.ToString();
             }
@@ -224,17 +224,17 @@ namespace AttGen
 
             {
                 // Joga o titulo
-                var nitem = new ListViewItem(new[] { cTitulo });
+                var oItem = new ListViewItem(new[] { cTitulo });
                 // Joga os rolamentos
                 foreach (String cItem in cItemLvView)
                 {
                     if (!(cItem.Equals(cTitulo)))
                     {
-                        nitem.SubItems.Add(cItem);
+                        oItem.SubItems.Add(cItem);
                     }
                 }
 
-                LvValoresMedia.Items.Add(nitem);
+                LvValoresMedia.Items.Add(oItem);
 
                 // The sum is returned, not the average that is shown in the last column.
                 return nNumeroTotal.ToString();
@@ -359,17 +359,17 @@ namespace AttGen
 
             {
                 // Joga o titulo
-                var nitem = new ListViewItem(new[] { cTitulo });
+                var oItem = new ListViewItem(new[] { cTitulo });
                 // Joga os rolamentos
                 foreach (String cItem in cItemLvView)
                 {
                     if (!(cItem.Equals(cTitulo)))
                     {
-                        nitem.SubItems.Add(cItem);
+                        oItem.SubItems.Add(cItem);
                     }
                 }
 
-                LvValoresIgnorarMenorMedia.Items.Add(nitem);
+                LvValoresIgnorarMenorMedia.Items.Add(oItem);
 
                 return nNumeroTotal.ToString();
             }
@@ -480,17 +480,17 @@ namespace AttGen
 
             {
                 // Joga o titulo
-                var nitem = new ListViewItem(new[] { cTitulo });
+                var oItem = new ListViewItem(new[] { cTitulo });
                 // Joga os rolamentos
                 foreach (String cItem in cItemLvView)
                 {
                     if (!(cItem.Equals(cTitulo)))
                     {
-                        nitem.SubItems.Add(cItem);
+                        oItem.SubItems.Add(cItem);
                     }
                 }
 
-                LvValoresOverPower.Items.Add(nitem);
+                LvValoresOverPower.Items.Add(oItem);
 
                 return nNumeroTotal.ToString();
             }
@@ -512,44 +512,43 @@ namespace AttGen
             LimparValores();
 
             int nQuant = (int)NumQuantDadosListarEmDobroIgnorarMenor.Value;
-            // The die size, passed as the second argument, which the item method uses as nTam.
-            int nQuantDado = (int)NumTamanhoDadoListarEmDobroIgnorarMenor.Value;
+            int nTam = (int)NumTamanhoDadoListarEmDobroIgnorarMenor.Value;
 
             // Adiciona as colunas
             AdicionarColunasLV(LvValoresListarEmDobroIgnorarMenor, nQuant, "Valor Ignorado",
                 "Total");
 
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt1.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt1.Text))
                 ? "" : "Atributo 1.1");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt1.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt1.Text))
                 ? "" : "Atributo 1.2");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt2.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt2.Text))
                 ? "" : "Atributo 2.1");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt2.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt2.Text))
                 ? "" : "Atributo 2.2");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt3.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt3.Text))
                 ? "" : "Atributo 3.1");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt3.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt3.Text))
                 ? "" : "Atributo 3.2");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt4.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt4.Text))
                 ? "" : "Atributo 4.1");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt4.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt4.Text))
                 ? "" : "Atributo 4.2");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt5.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt5.Text))
                 ? "" : "Atributo 5.1");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt5.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt5.Text))
                 ? "" : "Atributo 5.2");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt6.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt6.Text))
                 ? "" : "Atributo 6.1");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt6.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt6.Text))
                 ? "" : "Atributo 6.2");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt7.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt7.Text))
                 ? "" : "Atributo 7.1");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt7.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt7.Text))
                 ? "" : "Atributo 7.2");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt8.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt8.Text))
                 ? "" : "Atributo 8.1");
-            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nQuantDado, (String.IsNullOrEmpty(TxtAtt8.Text))
+            AdicionarItemListarEmDobroIgnorarMenor(nQuant, nTam, (String.IsNullOrEmpty(TxtAtt8.Text))
                 ? "" : "Atributo 8.2");
         }
 
@@ -611,17 +610,17 @@ namespace AttGen
 
             {
                 // Joga o titulo
-                var nitem = new ListViewItem(new[] { cTitulo });
+                var oItem = new ListViewItem(new[] { cTitulo });
                 // Joga os rolamentos
                 foreach (String cItem in cItemLvView)
                 {
                     if (!(cItem.Equals(cTitulo)))
                     {
-                        nitem.SubItems.Add(cItem);
+                        oItem.SubItems.Add(cItem);
                     }
                 }
 
-                LvValoresListarEmDobroIgnorarMenor.Items.Add(nitem);
+                LvValoresListarEmDobroIgnorarMenor.Items.Add(oItem);
 
                 return nNumeroTotal.ToString();
             }
@@ -719,29 +718,29 @@ namespace AttGen
                 nValorTotal += nValor8;
 
             // Counts the slots in use: it starts at 8 and loses one for each empty cPadrao.
-            int nSomaPCC = 8;
+            int nAtributosUsados = 8;
 
             if (String.IsNullOrEmpty(cPadrao1))
-                nSomaPCC -= 1;
+                nAtributosUsados -= 1;
             if (String.IsNullOrEmpty(cPadrao2))
-                nSomaPCC -= 1;
+                nAtributosUsados -= 1;
             if (String.IsNullOrEmpty(cPadrao3))
-                nSomaPCC -= 1;
+                nAtributosUsados -= 1;
             if (String.IsNullOrEmpty(cPadrao4))
-                nSomaPCC -= 1;
+                nAtributosUsados -= 1;
             if (String.IsNullOrEmpty(cPadrao5))
-                nSomaPCC -= 1;
+                nAtributosUsados -= 1;
             if (String.IsNullOrEmpty(cPadrao6))
-                nSomaPCC -= 1;
+                nAtributosUsados -= 1;
             if (String.IsNullOrEmpty(cPadrao7))
-                nSomaPCC -= 1;
+                nAtributosUsados -= 1;
             if (String.IsNullOrEmpty(cPadrao8))
-                nSomaPCC -= 1;
+                nAtributosUsados -= 1;
             
 
             // Each used slot gets 8 free points and the style budget comes on top. Six used slots
             // with the 25-point style give 8 * 6 + 25 = 73.
-            int nSoma = 8 * nSomaPCC + nPontosDaCompra;
+            int nSoma = 8 * nAtributosUsados + nPontosDaCompra;
 
             // Se os números sorteados excederem o total de soma
             if (nValorTotal > nSoma)
@@ -907,17 +906,17 @@ namespace AttGen
             cItemLvView.Add(nNumeroTotal.ToString());
             {
                 // Joga o titulo
-                var nitem = new ListViewItem(new[] { cTitulo });
+                var oItem = new ListViewItem(new[] { cTitulo });
                 // Joga os rolamentos
                 foreach (String cItem in cItemLvView)
                 {
                     if (!(cItem.Equals(cTitulo)))
                     {
-                        nitem.SubItems.Add(cItem);
+                        oItem.SubItems.Add(cItem);
                     }
                 }
 
-                LvValoresComecaOito.Items.Add(nitem);
+                LvValoresComecaOito.Items.Add(oItem);
 
                 return nNumeroTotal.ToString();
             }
@@ -1012,16 +1011,16 @@ namespace AttGen
             cItemLvView.Add("8 Pontos");
 
             cItemLvView.Add(nValor.ToString());
-            String nValorCalculo = "";
+            String cValorCalculo = "";
 
             foreach (int nItem in nResultado)
             {
                 // Each roll is followed by "+", so the last one joins directly to nValor. Rolls 2
                 // and 5 with no extra give "8+2+5+0".
-                nValorCalculo = nValorCalculo + nItem.ToString() + "+";
+                cValorCalculo = cValorCalculo + nItem.ToString() + "+";
             }
 
-            cItemLvView.Add("8+" + nValorCalculo + nValor.ToString());
+            cItemLvView.Add("8+" + cValorCalculo + nValor.ToString());
 
             int nValorTotal = 0;
             foreach (int nItem in nResultado)
@@ -1033,17 +1032,17 @@ namespace AttGen
             cItemLvView.Add((nValorTotal + 8 + nValor).ToString());
             {
                 // Joga o titulo
-                var nitem = new ListViewItem(new[] { cTitulo });
+                var oItem = new ListViewItem(new[] { cTitulo });
                 // Joga os rolamentos
                 foreach (String cItem in cItemLvView)
                 {
                     if (!(cItem.Equals(cTitulo)))
                     {
-                        nitem.SubItems.Add(cItem);
+                        oItem.SubItems.Add(cItem);
                     }
                 }
 
-                LvValoresComecaOitoAleatorio.Items.Add(nitem);
+                LvValoresComecaOitoAleatorio.Items.Add(oItem);
 
                 // The value returned is only the sum of the rolls, without the 8 or the extra
                 // roll.

@@ -168,12 +168,12 @@ namespace AttGen {
             AtualizarNumCompra(NumCompra8, string.IsNullOrEmpty(cPadrao8));
         }
 
-        private void AtualizarNumCompra(KryptonNumericUpDown obj, bool lOk) {
+        private void AtualizarNumCompra(KryptonNumericUpDown obj, bool lSemNome) {
             if (obj != null) {
 
-                // lOk is true when the attribute name is empty. The box is then disabled and
+                // lSemNome is true when the attribute name is empty. The box is then disabled and
                 // locked at 0. Otherwise it gets the 5 to 37 range and starts at 8.
-                if (lOk) {
+                if (lSemNome) {
                     obj.Enabled = false;
                     // Minimum and Maximum are set before Value, because NumericUpDown throws when
                     // Value is outside the current range.
@@ -258,10 +258,10 @@ namespace AttGen {
         /// </summary>
         private void AdicionarLinhaResultado() {
             string s = RtfResultado.Text;
-            string[] SFirst = s.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
-            if (SFirst[0] == "\r\n" ||
-                SFirst[0] == "\n" ||
-                string.IsNullOrEmpty(SFirst[0])) {
+            string[] cLinhas = s.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
+            if (cLinhas[0] == "\r\n" ||
+                cLinhas[0] == "\n" ||
+                string.IsNullOrEmpty(cLinhas[0])) {
                 return;
             }
             // The blank line is written before the saved text, so it ends up above the older
@@ -280,20 +280,20 @@ namespace AttGen {
             // Only the last character of the control name is used as the slot number, so every
             // drop target must end in a single digit 1 to 8 matching its TxtAtt box. A name ending
             // in anything else throws KeyNotFoundException from Padroes.
-            string cSL = cNomeControle.Substring(cNomeControle.Length - 1, 1);
-            string cNome = "TxtAtt" + cSL;
-            string cValue = Padroes[cNome];
+            string cIndice = cNomeControle.Substring(cNomeControle.Length - 1, 1);
+            string cNome = "TxtAtt" + cIndice;
+            string cNomeAtributo = Padroes[cNome];
             // A slot whose stored name is empty is refused, so the drop is rejected and the
             // dragged value stays pending. This is how an unused eighth attribute stays out of the
             // log.
-            if (!string.IsNullOrEmpty(cSL) && !string.IsNullOrEmpty(cValue)) {
+            if (!string.IsNullOrEmpty(cIndice) && !string.IsNullOrEmpty(cNomeAtributo)) {
                 //salva o valor sem o resultado da linha reconhecida
-                if (!string.IsNullOrEmpty(cSL)) {
+                if (!string.IsNullOrEmpty(cIndice)) {
                     // The new line goes at the top: the text is cleared, then "Name: value" is
                     // written, then the old log is appended below it. The newest assignment always
                     // appears first.
                     RtfResultado.Text = "";
-                    RtfResultado.Text += cValue + ": " + cValor + "\r\n";
+                    RtfResultado.Text += cNomeAtributo + ": " + cValor + "\r\n";
                 }
                 RtfResultado.Text += s;
             }
@@ -425,13 +425,13 @@ namespace AttGen {
             }
             
             //caso negativo, verifico se é usado
-            KryptonNumericUpDown numbers = (KryptonNumericUpDown)num.Parent;
-            if (numbers != null
-                && numbers.StateCommon.Content.Color1 != oCorValorUsado
+            KryptonNumericUpDown krNumClicado = (KryptonNumericUpDown)num.Parent;
+            if (krNumClicado != null
+                && krNumClicado.StateCommon.Content.Color1 != oCorValorUsado
                 && objAnterior == null) {
                 objAnterior = num;
                 GroupDrag.Visible = true;
-                numbers.StateCommon.Content.Color1 = oCorValorUsado;
+                krNumClicado.StateCommon.Content.Color1 = oCorValorUsado;
 
                 string sText = num.Value.ToString();
                 LabelDrag.Text = sText;
@@ -481,8 +481,8 @@ namespace AttGen {
             KryptonTextBox a = (KryptonTextBox)sender;
             // The drop succeeds only if the log accepts the slot. Otherwise the text box is left
             // unchanged and the drag stays pending.
-            string cDragPasso = (string)e.Data.GetData(DataFormats.Text);
-            if (AtualizarResultado(a.Name, cDragPasso)) {
+            string cValorDrag = (string)e.Data.GetData(DataFormats.Text);
+            if (AtualizarResultado(a.Name, cValorDrag)) {
                 a.Text = (string)e.Data.GetData(DataFormats.Text);
 
                 GroupDrag.Visible = false;
