@@ -67,9 +67,7 @@ namespace AttGen
             // nQuant of zero the list stays empty and the lowest cannot be read.
             for (; nContador <= nQuant; nContador++)
             {
-                int nValor = 0;
-                nValor = GerarNumero(nTam);
-                nResultado.Add(nValor);
+                nResultado.Add(GerarNumero(nTam));
             }
 
             ArrayList cItemLvView = new ArrayList();
@@ -434,9 +432,7 @@ namespace AttGen
 
             for (; nContador <= nQuant; nContador++)
             {
-                int nValor = 0;
-                nValor = GerarNumero(nTam);
-                nResultado.Add(nValor);
+                nResultado.Add(GerarNumero(nTam));
             }
 
             ArrayList cItemLvView = new ArrayList();
@@ -570,9 +566,7 @@ namespace AttGen
 
             for (; nContador <= nQuant; nContador++)
             {
-                int nValor = 0;
-                nValor = GerarNumero(nTam);
-                nResultado.Add(nValor);
+                nResultado.Add(GerarNumero(nTam));
             }
 
             ArrayList cItemLvView = new ArrayList();
@@ -750,7 +744,7 @@ namespace AttGen
             // e voltar pro anterior
             if (lZerarValor)
             {
-                ((NumericUpDown)sender).Value = nValorCompraAnterior;
+                obj.Value = nValorCompraAnterior;
                 // The change back runs this handler again, which shows the points left for the
                 // restored value.
                 return;
@@ -758,7 +752,7 @@ namespace AttGen
             else
             {
                 // This accepted value becomes the baseline for the next rejection.
-                nValorCompraAnterior = (int)((NumericUpDown)sender).Value;
+                nValorCompraAnterior = (int)obj.Value;
             }
 
             // Como se fosse um metodo que sempre está atualizando o valor
@@ -768,8 +762,7 @@ namespace AttGen
             if (objAnterior == null)
                 return;
 
-            var cValorDrag = obj.Value.ToString();
-            LabelDrag.Text = cValorDrag;
+            LabelDrag.Text = obj.Value.ToString();
         }
 
         /// <summary>
@@ -867,9 +860,7 @@ namespace AttGen
 
             for (; nContador <= nQuant; nContador++)
             {
-                int nValor = 0;
-                nValor = GerarNumero(nTam);
-                nResultado.Add(nValor);
+                nResultado.Add(GerarNumero(nTam));
             }
 
             ArrayList cItemLvView = new ArrayList();
@@ -990,9 +981,7 @@ namespace AttGen
 
             for (; nContador <= nQuant; nContador++)
             {
-                int nVal = 0;
-                nVal = GerarNumero(nTam);
-                nResultado.Add(nVal);
+                nResultado.Add(GerarNumero(nTam));
             }
 
             // Ordena

@@ -129,7 +129,7 @@ namespace AttGen {
             //Salva no registro
             if (sender != null) {
                 KryptonTextBox a = (KryptonTextBox)sender;
-                Registro.Gravar("Nomes", a.Name.ToString(), a.Text);
+                Registro.Gravar("Nomes", a.Name, a.Text);
             }
             // Reapplies the name-dependent state after saving. This also resets every point-buy
             // box to its starting value.
@@ -193,7 +193,7 @@ namespace AttGen {
         private void TxtValor_Validated(object sender, EventArgs e) {
             //Salva no registro
             KryptonTextBox a = (KryptonTextBox)sender;
-            Registro.Gravar("Valores", a.Name.ToString(), a.Text);
+            Registro.Gravar("Valores", a.Name, a.Text);
         }
         
         private void BtnGerarOculto_Click(object sender, EventArgs e) {
@@ -233,7 +233,7 @@ namespace AttGen {
                 // The cast and the registry write are inside a try block, so a sender of another
                 // type is ignored silently.
                 NumericUpDown a = (NumericUpDown)sender;
-                Registro.Gravar("ValoresNumericos", a.Name.ToString(), (int)a.Value);
+                Registro.Gravar("ValoresNumericos", a.Name, (int)a.Value);
             }
             catch {
             }
@@ -314,11 +314,9 @@ namespace AttGen {
         }
 
         private int GerarNumero(int nTamDado) {
-            int nTotal = 0;
             // The upper bound of Random.Next is exclusive, so + 1 makes the roll run from 1 to
             // nTamDado inclusive. For example, a d6 gives 1..6.
-            nTotal += random.Next(1, nTamDado + 1);
-            return nTotal;
+            return random.Next(1, nTamDado + 1);
         }
 
         private void BtnFechar_Click(object sender, EventArgs e) {
@@ -483,7 +481,7 @@ namespace AttGen {
             // unchanged and the drag stays pending.
             string cValorDrag = (string)e.Data.GetData(DataFormats.Text);
             if (AtualizarResultado(a.Name, cValorDrag)) {
-                a.Text = (string)e.Data.GetData(DataFormats.Text);
+                a.Text = cValorDrag;
 
                 GroupDrag.Visible = false;
                 objAnterior = null;
@@ -492,8 +490,7 @@ namespace AttGen {
         
         private void timerDrag_Tick(object sender, EventArgs e) {
             if (GroupDrag.Visible) {
-                System.Drawing.Point p;
-                p = new System.Drawing.Point();
+                Point p = new Point();
                 GetCursorPos(ref p);
                 // The cursor position is in screen coordinates, and subtracting the form's Left
                 // and Top converts it to form coordinates. The extra -20 keeps the floating group

@@ -147,7 +147,7 @@ namespace AttGen
             RegistryKey key = Registry.CurrentUser;
             using (RegistryKey softKey = key.CreateSubKey(@"Software\AttGen\" + cPasta))
             {
-                Object lValorObj = (Object) softKey.GetValue(cChave, lValorPadrao);
+                Object lValorObj = softKey.GetValue(cChave, lValorPadrao);
                 Boolean lValor = false;
                 // An empty string counts as not stored and gives the default.
                 if (lValorObj == null  ||  lValorObj.ToString() == String.Empty)
