@@ -348,7 +348,7 @@ namespace AttGen
             cItemLvView.Add(nIgnorado.ToString());
             cItemLvView.Add(nNumeroTotal.ToString());
 
-            // The divisor now matches the number of entries kept. Sums 6, 11, 9, 4 drop 4, total
+            // The divisor is the number of entries kept. Sums 6, 11, 9, 4 drop 4, total
             // 26, and the average is 26 / 3 = 8.
             nQuant = nQuant - 1;
 
